@@ -2,6 +2,10 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class TesteJAVA : MonoBehaviour {
+  public float speed, lifeTime, dist;
+  protected float spawnTime;
+  Transform tr;
+
   public virtual void OnEnable() {
     tr = transform;
     spawnTime = Time.time;
